@@ -6,6 +6,55 @@ namespace DORDANOR
 {
     public partial class PluForm : Form
     {
+        public PluForm()
+        {
+            InitializeComponent();
+        }
+
+        private void PluForm_Load(object sender, EventArgs e)
+        {
+            uIDataSet.ReadXml(Application.StartupPath + "\\" + "Combo.xml");
+            bitmapTableAdapter.Fill(dORDANORDataSet.Bitmap);
+            // Bound after the sale type and unit combos, whose change handler clears the flag, so
+            // that a row's own flag is shown last.
+            Flag_NumericUpDown.DataBindings.Add("Value", pLUBindingSource, "Flag", true);
+            PLU_Fill();
+            // Starts with the filter cleared, which keeps the user range for ordinary users.
+            bindingNavigatorFilter_CheckedChanged(bindingNavigatorFilter, e);
+        }
+
+        public void PLU_Fill()
+        {
+            pLUTableAdapter.Fill(dORDANORDataSet.PLU);
+        }
+
+        private void pLUBindingNavigatorSaveItem_Click(object sender, EventArgs e)
+        {
+            // Writes every bound box, since the handlers also set boxes that never get the focus.
+            foreach (Binding binding in pLUBindingSource.CurrencyManager.Bindings)
+                binding.WriteValue();
+            pLUBindingSource.EndEdit();
+            pLUTableAdapter.Update(dORDANORDataSet.PLU);
+        }
+
+        /// <summary>
+        /// Moves to the first row whose field, chosen by the checked search item, equals the text
+        /// in the ID box. The index counts from 1, as the navigator shows positions.
+        /// </summary>
+        private void bindingNavigatorGoto_Click(object sender, EventArgs e)
+        {
+            string field = numberToolStripMenuItem.Checked ? "PLUID" : itemCodeToolStripMenuItem.Checked ? "ItemCode" : "Name";
+            for (int i = 0; i < pLUBindingSource.Count; i++)
+            {
+                object value = indexToolStripMenuItem.Checked ? i + 1 : ((DataRowView)pLUBindingSource[i])[field];
+                if (Convert.ToString(value) == bindingNavigatorID.Text)
+                {
+                    pLUBindingSource.Position = i;
+                    return;
+                }
+            }
+        }
+
         #region PluForm
 
         /// <summary>

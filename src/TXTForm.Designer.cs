@@ -118,7 +118,6 @@ namespace DORDANOR
             // 
             // exeButton
             // 
-            this.exeButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             resources.ApplyResources(this.exeButton, "exeButton");
             this.exeButton.Name = "exeButton";
             this.exeButton.UseVisualStyleBackColor = true;

@@ -7,6 +7,19 @@ namespace DORDANOR
 {
     public partial class WizardForm : Form
     {
+        public WizardForm()
+        {
+            InitializeComponent();
+        }
+
+        private void WizardForm_Load(object sender, System.EventArgs e)
+        {
+            pLUTableAdapter.Fill(dORDANORDataSet.PLU);
+            FindCustom();
+            if (Properties.Settings.Default.LangSocket == "Syrilia")
+                LangSocket_Syrilia();
+        }
+
         /// <summary>
         /// Loads the label definitions from Custom.xml in the program folder; each customN field is
         /// set only when a row with a matching Table value exists, otherwise it keeps its previous
