@@ -29,6 +29,8 @@ namespace DORDANOR
                 foreach (string name in "Tare TaxRate Cost DA_Num4".Split(' '))
                     Columns.Add(name, typeof(decimal)).DefaultValue = 0m;
                 PrimaryKey = new[] { Columns["PLUID"] };
+                // A row added on the PLU screen takes the next free number.
+                Columns["PLUID"].AutoIncrement = true;
             }
         }
     }

@@ -146,6 +146,7 @@ namespace DORDANOR
             searchToolStripDropDownButton,
             bindingNavigatorFilter,
             FilterAdd_ToolStripButton});
+            pLUBindingNavigator.AddNewItem.Click += new EventHandler(bindingNavigatorAddNewItem_Click);
             pLUBindingNavigatorSaveItem.Text = "Save";
             pLUBindingNavigatorSaveItem.Click += new EventHandler(pLUBindingNavigatorSaveItem_Click);
             bindingNavigatorID.TextBox.MinimumSize = new Size(80, 0);

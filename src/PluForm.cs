@@ -28,6 +28,12 @@ namespace DORDANOR
             pLUTableAdapter.Fill(dORDANORDataSet.PLU);
         }
 
+        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
+        {
+            // Mono's AddNew leaves the position on the old row; the new row is the last one.
+            pLUBindingSource.MoveLast();
+        }
+
         private void pLUBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             // Writes every bound box, since the handlers also set boxes that never get the focus.
