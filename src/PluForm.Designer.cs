@@ -51,11 +51,11 @@ namespace DORDANOR
         private Label tareLabel;
         private NumericUpDown Tare_Pos_NumericUpDown;
         private NumericUpDown tareNumericUpDown;
-        private Panel Basic_TarePencent_Panel;
-        private CheckBox TarePencent_CheckBox;
-        private NumericUpDown TarePencent_Pos_NumericUpDown;
+        private Panel Basic_TarePercent_Panel;
+        private CheckBox TarePercent_CheckBox;
+        private NumericUpDown TarePercent_Pos_NumericUpDown;
         private NumericUpDown FlagValue_NumericUpDown;
-        private Label TarePencent_Pos_Label;
+        private Label TarePercent_Pos_Label;
         private Panel Basic_FixedWeight_Panel;
         private CheckBox FixedWeight_CheckBox;
         private NumericUpDown FixedWeight_Pos_NumericUpDown;
@@ -117,11 +117,11 @@ namespace DORDANOR
             tareLabel = new Label();
             Tare_Pos_NumericUpDown = new NumericUpDown();
             tareNumericUpDown = new NumericUpDown();
-            Basic_TarePencent_Panel = new Panel();
-            TarePencent_CheckBox = new CheckBox();
-            TarePencent_Pos_NumericUpDown = new NumericUpDown();
+            Basic_TarePercent_Panel = new Panel();
+            TarePercent_CheckBox = new CheckBox();
+            TarePercent_Pos_NumericUpDown = new NumericUpDown();
             FlagValue_NumericUpDown = new NumericUpDown();
-            TarePencent_Pos_Label = new Label();
+            TarePercent_Pos_Label = new Label();
             Basic_FixedWeight_Panel = new Panel();
             FixedWeight_CheckBox = new CheckBox();
             FixedWeight_Pos_NumericUpDown = new NumericUpDown();
@@ -265,7 +265,7 @@ namespace DORDANOR
             Basic_Measure_Panel,
             Basic_SaveAsWeight_Panel,
             Basic_Tare_Panel,
-            Basic_TarePencent_Panel,
+            Basic_TarePercent_Panel,
             Basic_FixedWeight_Panel,
             TE2_label});
             Basic_TableLayoutPanel.Location = new Point(0, 190);
@@ -301,24 +301,24 @@ namespace DORDANOR
             tareNumericUpDown.Location = new Point(130, 3);
             tareNumericUpDown.Maximum = new decimal(new int[] { 99999, 0, 0, 0 });
             tareNumericUpDown.Size = new Size(100, 20);
-            Basic_TarePencent_Panel.Controls.AddRange(new Control[] {
-            TarePencent_CheckBox,
-            TarePencent_Pos_NumericUpDown,
+            Basic_TarePercent_Panel.Controls.AddRange(new Control[] {
+            TarePercent_CheckBox,
+            TarePercent_Pos_NumericUpDown,
             FlagValue_NumericUpDown,
-            TarePencent_Pos_Label});
-            Basic_TarePencent_Panel.Size = new Size(300, 26);
-            TarePencent_CheckBox.AutoSize = true;
-            TarePencent_CheckBox.Location = new Point(3, 4);
-            TarePencent_CheckBox.Text = "Percentage tare";
-            TarePencent_CheckBox.Click += new EventHandler(Flag_Changed);
-            TarePencent_Pos_NumericUpDown.Location = new Point(130, 3);
-            TarePencent_Pos_NumericUpDown.Size = new Size(60, 20);
-            TarePencent_Pos_NumericUpDown.Visible = false;
+            TarePercent_Pos_Label});
+            Basic_TarePercent_Panel.Size = new Size(300, 26);
+            TarePercent_CheckBox.AutoSize = true;
+            TarePercent_CheckBox.Location = new Point(3, 4);
+            TarePercent_CheckBox.Text = "Percentage tare";
+            TarePercent_CheckBox.Click += new EventHandler(Flag_Changed);
+            TarePercent_Pos_NumericUpDown.Location = new Point(130, 3);
+            TarePercent_Pos_NumericUpDown.Size = new Size(60, 20);
+            TarePercent_Pos_NumericUpDown.Visible = false;
             FlagValue_NumericUpDown.DataBindings.Add(new Binding("Value", pLUBindingSource, "FlagValue", true));
             FlagValue_NumericUpDown.Location = new Point(130, 3);
             FlagValue_NumericUpDown.Size = new Size(60, 20);
-            TarePencent_Pos_Label.Location = new Point(195, 6);
-            TarePencent_Pos_Label.Text = "%";
+            TarePercent_Pos_Label.Location = new Point(195, 6);
+            TarePercent_Pos_Label.Text = "%";
             Basic_FixedWeight_Panel.Controls.Add(FixedWeight_CheckBox);
             Basic_FixedWeight_Panel.Controls.Add(FixedWeight_Pos_NumericUpDown);
             Basic_FixedWeight_Panel.Size = new Size(300, 26);

@@ -193,7 +193,7 @@ namespace DORDANOR
                         Basic_Measure_Panel.Visible = false;
                         Basic_SaveAsWeight_Panel.Visible = false;
                         Basic_Tare_Panel.Visible = false;
-                        Basic_TarePencent_Panel.Visible = false;
+                        Basic_TarePercent_Panel.Visible = false;
                         Basic_FixedWeight_Panel.Visible = false;
                         break;
 
@@ -201,7 +201,7 @@ namespace DORDANOR
                         Basic_Measure_Panel.Visible = false;
                         Basic_SaveAsWeight_Panel.Visible = false;
                         Basic_Tare_Panel.Visible = Properties.Settings.Default.Enable_PLU_Tare;
-                        Basic_TarePencent_Panel.Visible = false;
+                        Basic_TarePercent_Panel.Visible = false;
                         Basic_FixedWeight_Panel.Visible = false;
                         break;
 
@@ -212,7 +212,7 @@ namespace DORDANOR
                                 Basic_Measure_Panel.Visible = false;
                                 Basic_SaveAsWeight_Panel.Visible = false;
                                 Basic_Tare_Panel.Visible = false;
-                                Basic_TarePencent_Panel.Visible = false;
+                                Basic_TarePercent_Panel.Visible = false;
                                 Basic_FixedWeight_Panel.Visible = false;
                                 break;
 
@@ -220,7 +220,7 @@ namespace DORDANOR
                                 Basic_Measure_Panel.Visible = Properties.Settings.Default.Enable_PLU_MeasureWord;
                                 Basic_SaveAsWeight_Panel.Visible = Properties.Settings.Default.Enable_PLU_PcsSaveInWeight;
                                 Basic_Tare_Panel.Visible = false;
-                                Basic_TarePencent_Panel.Visible = false;
+                                Basic_TarePercent_Panel.Visible = false;
                                 Basic_FixedWeight_Panel.Visible = false;
 
                                 Text_7_Panel.Visible = !Measure_CheckBox.Checked;
@@ -256,7 +256,7 @@ namespace DORDANOR
                                     tareNumericUpDown.Visible = true;
 
                                     Basic_Tare_Panel.Visible = false;
-                                    Basic_TarePencent_Panel.Visible = false;
+                                    Basic_TarePercent_Panel.Visible = false;
                                     Basic_FixedWeight_Panel.Visible = true;
                                 }
                                 else                            //調整重量修改皮重不固重
@@ -266,14 +266,14 @@ namespace DORDANOR
                                     tareNumericUpDown.Visible = true;
 
                                     Basic_Tare_Panel.Visible = Properties.Settings.Default.Enable_PLU_Tare;
-                                    if (TarePencent_CheckBox.Checked)
+                                    if (TarePercent_CheckBox.Checked)
                                     {
                                         Basic_FixedWeight_Panel.Visible = false;
-                                        Basic_TarePencent_Panel.Visible = true;
-                                        FlagValue_NumericUpDown.Parent = Basic_TarePencent_Panel;
-                                        FlagValue_NumericUpDown.Bounds = TarePencent_Pos_NumericUpDown.Bounds;
+                                        Basic_TarePercent_Panel.Visible = true;
+                                        FlagValue_NumericUpDown.Parent = Basic_TarePercent_Panel;
+                                        FlagValue_NumericUpDown.Bounds = TarePercent_Pos_NumericUpDown.Bounds;
                                         FlagValue_NumericUpDown.Visible = true;
-                                        TarePencent_Pos_Label.Visible = true;
+                                        TarePercent_Pos_Label.Visible = true;
 
                                         // The percentage tare is kept to 0 to 99.
                                         FlagValue_NumericUpDown.Maximum = 99;
@@ -282,9 +282,9 @@ namespace DORDANOR
                                     else
                                     {
                                         Basic_FixedWeight_Panel.Visible = Properties.Settings.Default.Enable_PLU_FixedWeight;
-                                        Basic_TarePencent_Panel.Visible = Properties.Settings.Default.Enable_PLU_PercentTare;
+                                        Basic_TarePercent_Panel.Visible = Properties.Settings.Default.Enable_PLU_PercentTare;
                                         FlagValue_NumericUpDown.Visible = false;
-                                        TarePencent_Pos_Label.Visible = false;
+                                        TarePercent_Pos_Label.Visible = false;
                                     }
                                 }
                                 break;
@@ -296,7 +296,7 @@ namespace DORDANOR
             {
                 Basic_Measure_Panel.Visible = false;
                 Basic_Tare_Panel.Visible = false;
-                Basic_TarePencent_Panel.Visible = false;
+                Basic_TarePercent_Panel.Visible = false;
                 Basic_FixedWeight_Panel.Visible = false;
             }
             // The table is cut off at the bottom of TE2_label, so hidden panels leave no empty
@@ -334,7 +334,7 @@ namespace DORDANOR
                 Measure_CheckBox.Checked = ((value & 1) != 0) ? true : false;
                 SaveAsWeight_CheckBox.Checked = ((value & 2) != 0) ? true : false;
                 FixedWeight_CheckBox.Checked = ((value & 2) != 0) ? true : false;
-                TarePencent_CheckBox.Checked = ((value & 4) != 0) ? true : false;
+                TarePercent_CheckBox.Checked = ((value & 4) != 0) ? true : false;
             }
             else
             {
@@ -348,7 +348,7 @@ namespace DORDANOR
                 if (FixedWeight_CheckBox.Checked)
                     value |= 2;
 
-                if (TarePencent_CheckBox.Checked)
+                if (TarePercent_CheckBox.Checked)
                     value |= 4;
 
                 // The handler is detached while writing the value back. Otherwise this handler

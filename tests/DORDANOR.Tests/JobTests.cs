@@ -80,7 +80,7 @@ public class PluScreenTests : IDisposable
     {
         NumericUpDown flag = Control<NumericUpDown>("Flag_NumericUpDown");
         flag.Value = 5;
-        Assert.True(Control<CheckBox>("Measure_CheckBox").Checked && Control<CheckBox>("TarePencent_CheckBox").Checked);
+        Assert.True(Control<CheckBox>("Measure_CheckBox").Checked && Control<CheckBox>("TarePercent_CheckBox").Checked);
         Assert.False(Control<CheckBox>("FixedWeight_CheckBox").Checked);
         Control<CheckBox>("FixedWeight_CheckBox").Checked = true;
         Control<CheckBox>("Measure_CheckBox").Checked = false;
@@ -99,9 +99,9 @@ public class PluScreenTests : IDisposable
         set("unitIDComboBox", 2);
         Assert.True(shown("Measure") && shown("SaveAsWeight") && !shown("Tare"));
         set("unitIDComboBox", 1);
-        Assert.True(shown("Tare") && shown("FixedWeight") && shown("TarePencent"));
+        Assert.True(shown("Tare") && shown("FixedWeight") && shown("TarePercent"));
         Control<NumericUpDown>("Flag_NumericUpDown").Value = 2;
-        Assert.True(shown("FixedWeight") && !shown("Tare") && !shown("TarePencent"));
+        Assert.True(shown("FixedWeight") && !shown("Tare") && !shown("TarePercent"));
         set("unitIDComboBox", 0);
         Assert.False(shown("Tare") || shown("FixedWeight"));
         set("taxTypeComboBox", 1);
