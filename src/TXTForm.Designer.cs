@@ -16,7 +16,7 @@ namespace DORDANOR
         private System.Windows.Forms.Label txtfile;
         private System.Windows.Forms.ComboBox formtypeComboBox;
         private System.Windows.Forms.Label formtype;
-        private System.Windows.Forms.BindingSource formypeBindingSource;
+        private System.Windows.Forms.BindingSource formtypeBindingSource;
         private UIDataSet uiDataSet;
         private DORDANORDataSet dordaNorDataSet;
         private DORDANOR.DORDANORDataSetTableAdapters.PLUTableAdapter pLUTableAdapter;
@@ -58,7 +58,7 @@ namespace DORDANOR
             this.exeButton = new System.Windows.Forms.Button();
             this.txtfile = new System.Windows.Forms.Label();
             this.formtypeComboBox = new System.Windows.Forms.ComboBox();
-            this.formypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.formtypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.uiDataSet = new DORDANOR.UIDataSet();
             this.formtype = new System.Windows.Forms.Label();
             this.dordaNorDataSet = new DORDANOR.DORDANORDataSet();
@@ -66,7 +66,7 @@ namespace DORDANOR
             this.dordanorOldSet = new DORDANOR.DORDANORDataSet();
             this.txtPage_clear_checkbox = new System.Windows.Forms.CheckBox();
             this.Custom_Button = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.formypeBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.formtypeBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordanorOldSet)).BeginInit();
@@ -130,7 +130,7 @@ namespace DORDANOR
             // 
             // formtypeComboBox
             // 
-            this.formtypeComboBox.DataSource = this.formypeBindingSource;
+            this.formtypeComboBox.DataSource = this.formtypeBindingSource;
             this.formtypeComboBox.DisplayMember = "Display";
             this.formtypeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.formtypeComboBox.FormattingEnabled = true;
@@ -139,10 +139,10 @@ namespace DORDANOR
             this.formtypeComboBox.ValueMember = "Format";
             this.formtypeComboBox.SelectedIndexChanged += new System.EventHandler(this.formtypeComboBox_SelectedIndexChanged);
             // 
-            // formypeBindingSource
+            // formtypeBindingSource
             // 
-            this.formypeBindingSource.DataMember = "TXTForm_Type";
-            this.formypeBindingSource.DataSource = this.uiDataSet;
+            this.formtypeBindingSource.DataMember = "TXTForm_Type";
+            this.formtypeBindingSource.DataSource = this.uiDataSet;
             // 
             // uiDataSet
             // 
@@ -206,7 +206,7 @@ namespace DORDANOR
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Load += new System.EventHandler(this.TXTForm_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.formypeBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.formtypeBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uiDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dordanorOldSet)).EndInit();
