@@ -331,10 +331,10 @@ namespace DORDANOR
             if (sender == Flag_NumericUpDown)
             {
                 int value = (int)Flag_NumericUpDown.Value;
-                Measure_CheckBox.Checked = ((value & 1) != 0) ? true : false;
-                SaveAsWeight_CheckBox.Checked = ((value & 2) != 0) ? true : false;
-                FixedWeight_CheckBox.Checked = ((value & 2) != 0) ? true : false;
-                TarePercent_CheckBox.Checked = ((value & 4) != 0) ? true : false;
+                Measure_CheckBox.Checked = (value & 1) != 0;
+                SaveAsWeight_CheckBox.Checked = (value & 2) != 0;
+                FixedWeight_CheckBox.Checked = (value & 2) != 0;
+                TarePercent_CheckBox.Checked = (value & 4) != 0;
             }
             else
             {
