@@ -225,9 +225,7 @@ namespace DORDANOR
 
             this.Font = Properties.Settings.Default.CustomFont;
 
-            string xmlFile = (System.Windows.Forms.Application.StartupPath + "\\" + "Combo.xml");
-
-            uiDataSet.TXTForm_Type.ReadXml(xmlFile);
+            uiDataSet.TXTForm_Type.ReadXml(Application.StartupPath + "\\Combo.xml");
 
             if (formtypeComboBox.Items.Count > 0)
             {

@@ -27,9 +27,7 @@ namespace DORDANOR
         /// </summary>
         private void FindCustom()
         {
-            string CustImg = Application.StartupPath + "\\Custom.xml";
-
-            uIDataSet.Custom.ReadXml(CustImg);
+            uIDataSet.Custom.ReadXml(Application.StartupPath + "\\Custom.xml");
             DataRow[] c = uIDataSet.Custom.Select("[Table] = 'Custom1'");
             // Only the first matching row is used; duplicate Table values are ignored.
             if (c.Length > 0) custom1Row = (UIDataSet.CustomRow)c[0];
