@@ -13,7 +13,7 @@ namespace DORDANOR
 
         private void PluForm_Load(object sender, EventArgs e)
         {
-            uIDataSet.ReadXml(Application.StartupPath + "\\" + "Combo.xml");
+            uIDataSet.ReadXml(Application.StartupPath + "\\Combo.xml");
             bitmapTableAdapter.Fill(dORDANORDataSet.Bitmap);
             // Bound after the sale type and unit combos, whose change handler clears the flag, so
             // that a row's own flag is shown last.

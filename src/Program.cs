@@ -35,7 +35,7 @@ namespace DORDANOR
                 lang.Columns.Add("Key");
                 lang.Columns.Add("Text");
                 lang.PrimaryKey = new[] { lang.Columns["Key"] };
-                lang.ReadXml(Application.StartupPath + "\\" + "Lang.xml");
+                lang.ReadXml(Application.StartupPath + "\\Lang.xml");
             }
             DataRow row = lang.Rows.Find(key);
             return row == null ? key : (string)row["Text"];
